@@ -1,0 +1,24 @@
+/*
+ * Starts the application: turns on visual styles, sets the text rendering default, then runs
+ * Form1's message loop until it closes.
+ */
+using System;
+using System.Windows.Forms;
+
+namespace MZHome_Config_v2
+{
+    static class Program
+    {
+        /// <summary>
+        /// Der Haupteinstiegspunkt für die Anwendung.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            // Must run before any window is created, otherwise Windows Forms throws.
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            System.Windows.Forms.Application.Run(new Form1());
+        }
+    }
+}
