@@ -9,6 +9,24 @@ namespace MZHome_Config_v2
 {
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -1791,5 +1809,163 @@ namespace MZHome_Config_v2
             this.PerformLayout();
 
         }
+
+        private System.ComponentModel.BackgroundWorker ReadWriteThread;
+        private System.Windows.Forms.Timer FormUpdateTimer;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.ToolTip toolTip2;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel tsstatuslbl_connect;
+        private System.Windows.Forms.TabPage tabPage_system;
+        private System.Windows.Forms.GroupBox groupBox_menu;
+        private System.Windows.Forms.CheckBox checkBox_fanOff;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.GroupBox groupBox_time;
+        private System.Windows.Forms.Label lbl_time;
+        private System.Windows.Forms.Button btn_time_set;
+        private System.Windows.Forms.Button btn_all_get;
+        private System.Windows.Forms.GroupBox groupBox_light;
+        private System.Windows.Forms.Label lbl_lighttime;
+        private System.Windows.Forms.TrackBar trackBar_lighttime;
+        private System.Windows.Forms.Label lbl_light;
+        private System.Windows.Forms.TrackBar trackBar_light;
+        private System.Windows.Forms.GroupBox groupBox_filter;
+        private System.Windows.Forms.Label lbl_filterwochen;
+        private System.Windows.Forms.TextBox textBox_filterweeks;
+        private System.Windows.Forms.Label lbl_filterrest;
+        private System.Windows.Forms.TextBox textBox_filterrest;
+        private System.Windows.Forms.GroupBox groupBox_volt;
+        private System.Windows.Forms.Label lbl_volt4;
+        private System.Windows.Forms.TrackBar trackBar_volt4;
+        private System.Windows.Forms.Label lbl_volt3;
+        private System.Windows.Forms.TrackBar trackBar_volt3;
+        private System.Windows.Forms.Label lbl_volt2;
+        private System.Windows.Forms.Label lbl_volt1;
+        private System.Windows.Forms.TrackBar trackBar_volt2;
+        private System.Windows.Forms.TrackBar trackBar_volt1;
+        private System.Windows.Forms.GroupBox groupBox_Infunc;
+        private System.Windows.Forms.Label label_kamin;
+        private System.Windows.Forms.ComboBox comboBox_kamin;
+        private System.Windows.Forms.Label lbl_infunc4;
+        private System.Windows.Forms.ComboBox comboBox_infunc4;
+        private System.Windows.Forms.Label lbl_infunc3;
+        private System.Windows.Forms.ComboBox comboBox_infunc3;
+        private System.Windows.Forms.Label lbl_infunc2;
+        private System.Windows.Forms.ComboBox comboBox_infunc2;
+        private System.Windows.Forms.Label lbl_infunc1;
+        private System.Windows.Forms.ComboBox comboBox_infunc1;
+        private System.Windows.Forms.GroupBox groupBox_Sensor;
+        private System.Windows.Forms.Label lbl_gw_hum4;
+        private System.Windows.Forms.TrackBar trackBar_gw_hum4;
+        private System.Windows.Forms.Label lbl_gw_hum3;
+        private System.Windows.Forms.TrackBar trackBar_gw_hum3;
+        private System.Windows.Forms.Label lbl_gw_hum2;
+        private System.Windows.Forms.TrackBar trackBar_gw_hum2;
+        private System.Windows.Forms.Label lbl_gw_hum1;
+        private System.Windows.Forms.CheckBox checkBox_SensZone3;
+        private System.Windows.Forms.CheckBox checkBox_SensZone4;
+        private System.Windows.Forms.CheckBox checkBox_SensZone2;
+        private System.Windows.Forms.TrackBar trackBar_gw_hum1;
+        private System.Windows.Forms.CheckBox checkBox_SensZone1;
+        private System.Windows.Forms.GroupBox groupBox_slaves;
+        private System.Windows.Forms.CheckBox checkBox_SlaveZone3;
+        private System.Windows.Forms.CheckBox checkBox_SlaveZone2;
+        private System.Windows.Forms.CheckBox checkBox_SlaveZone4;
+        private System.Windows.Forms.CheckBox checkBox_SlaveZone1;
+        private System.Windows.Forms.GroupBox groupBox_serial;
+        private System.Windows.Forms.Button btn_serial_down;
+        private System.Windows.Forms.Button btn_serial_up;
+        private System.Windows.Forms.Button btn_serial_get;
+        private System.Windows.Forms.Button btn_serial_set;
+        private System.Windows.Forms.TextBox textBox_serial;
+        private System.Windows.Forms.GroupBox groupBox_hoo;
+        private System.Windows.Forms.TextBox textBox_hoo1;
+        private System.Windows.Forms.TextBox textBox_hoo4;
+        private System.Windows.Forms.Label lbl_hoo1;
+        private System.Windows.Forms.Label lbl_hoo4;
+        private System.Windows.Forms.Label lbl_hoo2;
+        private System.Windows.Forms.TextBox textBox_hoo3;
+        private System.Windows.Forms.TextBox textBox_hoo2;
+        private System.Windows.Forms.Label lbl_hoo3;
+        private System.Windows.Forms.Button btn_all_set;
+        private System.Windows.Forms.Button btn_reset;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage_week;
+        private System.Windows.Forms.Button btn_apply_data;
+        private System.Windows.Forms.Label lbl_wsu_time12;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_05;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_09;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_02;
+        private System.Windows.Forms.Label lbl_wsu_time11;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_05;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_10;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_02;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_12;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_04;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_12;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_01;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_11;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_04;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_10;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_06;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_11;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_06;
+        private System.Windows.Forms.Label lbl_wsu_time10;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_01;
+        private System.Windows.Forms.Label lbl_wsu_time07;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_03;
+        private System.Windows.Forms.Label lbl_wsu_time08;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_03;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_07;
+        private System.Windows.Forms.CheckBox checkBox_wsu_enable;
+        private System.Windows.Forms.Label lbl_wsu_time09;
+        private System.Windows.Forms.ComboBox comboBox_zone_wsu;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_07;
+        private System.Windows.Forms.ComboBox comboBox_wsu_lvl_08;
+        private System.Windows.Forms.Label lbl_zone_wsu;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_08;
+        private System.Windows.Forms.ComboBox comboBox_wsu_mode_09;
+        private System.Windows.Forms.Label lbl_wsu_time06;
+        private System.Windows.Forms.Label lbl_wsu_time05;
+        private System.Windows.Forms.Label lbl_wsu_time04;
+        private System.Windows.Forms.Label lbl_wsu_time03;
+        private System.Windows.Forms.Label lbl_wsu_time02;
+        private System.Windows.Forms.Label lbl_wsu_time01;
+        private System.Windows.Forms.Label lbl_wsu_mode;
+        private System.Windows.Forms.Label lbl_wsu_lvl;
+        private System.Windows.Forms.Panel panel_wsu;
+        private System.Windows.Forms.Label lbl_day;
+        private System.Windows.Forms.ComboBox comboBox_wsu_day;
+        private System.Windows.Forms.TabPage tabPage_lang;
+        private System.Windows.Forms.GroupBox groupBox_lang;
+        private System.Windows.Forms.ProgressBar pB_langSend;
+        private System.Windows.Forms.ComboBox cB_lang6;
+        private System.Windows.Forms.ComboBox cB_lang5;
+        private System.Windows.Forms.ComboBox cB_lang4;
+        private System.Windows.Forms.ComboBox cB_lang3;
+        private System.Windows.Forms.ComboBox cB_lang2;
+        private System.Windows.Forms.ComboBox cB_lang1;
+        private System.Windows.Forms.TextBox tB_String;
+        private System.Windows.Forms.Button btn_sendlang6;
+        private System.Windows.Forms.Button btn_sendlang1;
+        private System.Windows.Forms.Button btn_sendlang5;
+        private System.Windows.Forms.Button btn_sendlangAll;
+        private System.Windows.Forms.Button btn_sendlang4;
+        private System.Windows.Forms.Button btn_sendlang2;
+        private System.Windows.Forms.Button btn_sendlang3;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem_open;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem_save;
+        private System.Windows.Forms.ToolStripSeparator toolStripMenuIte_seperator1;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem_quit;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem_Upload;
+        private System.Windows.Forms.ToolStripMenuItem germanToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem englishToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem_seperator2;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem_about;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
     }
 }
