@@ -842,10 +842,11 @@ namespace MZHome_Config_v2
 				int mode = wsu_mode_boxes[s].SelectedIndex;
 				int height = 25 + 60 * Math.Max(wsu_lvl_boxes[s].SelectedIndex, 0);
 				int x = wsu_mode_boxes[s].Left - panel_wsu.Left;
+				int bottom = comboBox_wsu_day.Top - 8;
 				if (mode >= 0)
 				{
-					e.Graphics.FillRectangle(brushes[mode], x, 230 - height, wsu_mode_boxes[s].Width, height);
-					e.Graphics.DrawString(res_man.GetString("wsu_mode_short_" + mode, cul), Font, Brushes.Black, x, 214 - height);
+					e.Graphics.FillRectangle(brushes[mode], x, bottom - height, wsu_mode_boxes[s].Width, height);
+					e.Graphics.DrawString(res_man.GetString("wsu_mode_short_" + mode, cul), Font, Brushes.Black, x, bottom - height - 16);
 				}
 			}
 		}

@@ -230,4 +230,226 @@ public class Form1Tests
 		BackgroundWorker worker = Get<BackgroundWorker>("ReadWriteThread");
 		WaitFor(delegate { return !worker.IsBusy; });
 	}
+
+	// Job 2
+	[Test]
+	public void ConnectsAndOnADeadLineShowsDisconnectedAndKeepsLooking()
+	{
+		WaitConnected();
+		StringAssert.Contains("device: ID?", log);
+		StopDevice();
+		WaitFor(delegate { return Status() == "disconnected"; });
+		StartDevice();
+		WaitConnected();
+	}
+
+	// Job 3
+	[Test]
+	public void ShowsTheDeviceClockAndSetsItFromThePc()
+	{
+		WaitConnected();
+		Label time = Get<Label>("lbl_time");
+		WaitFor(delegate { return time.Text.StartsWith("Monday - 01.01.2001 - 12:3"); });
+		Click("btn_time_set");
+		Assert.AreEqual(Success, Message());
+		WaitFor(delegate { return time.Text == DateTime.Now.DayOfWeek + " - " + DateTime.Now.ToString("dd.MM.yyyy - HH:mm"); });
+	}
+
+	// Job 7
+	[Test]
+	public void SerialSetGetAndStep()
+	{
+		WaitConnected();
+		TextBox serial = Get<TextBox>("textBox_serial");
+		serial.Text = "2612189998";
+		Click("btn_serial_set");
+		Assert.AreEqual(Success, Message());
+		serial.Text = "";
+		Click("btn_serial_get");
+		WaitFor(delegate { return serial.Text == "2612189998"; });
+		Click("btn_serial_up");
+		Assert.AreEqual("2612189999", serial.Text);
+		Click("btn_serial_down");
+		Click("btn_serial_down");
+		Assert.AreEqual("2612189997", serial.Text);
+		serial.Text = "0000000010";
+		Click("btn_serial_down");
+		Assert.AreEqual("0000000009", serial.Text);
+		// The device refuses a number that is not ten digits.
+		serial.Text = "12";
+		Click("btn_serial_set");
+		Assert.AreEqual(Failure, Message());
+	}
+
+	// Job 13
+	[Test]
+	public void FirmwareUpdateRestartsTheDeviceAndDisconnects()
+	{
+		WaitConnected();
+		Click("MenuItem_Upload");
+		WaitFor(delegate { return Status() == "disconnected"; });
+		WaitFor(delegate { return device.HasExited; });
+		StringAssert.Contains("device: BOOT", log);
+	}
+
+	[Test]
+	public void RequestWithNoDeviceConnectedFails()
+	{
+		StopDevice();
+		WaitFor(delegate { return Status() == "disconnected"; });
+		Click("btn_all_get");
+		Assert.AreEqual(Failure, Message());
+	}
+
+	// Job 4
+	[Test]
+	public void GetDataShowsWhatTheDeviceHolds()
+	{
+		WaitConnected();
+		GetData();
+		Assert.AreEqual(80, Get<TrackBar>("trackBar_light").Value);
+		Assert.AreEqual(10, Get<TrackBar>("trackBar_lighttime").Value);
+		Assert.AreEqual("26", Get<TextBox>("textBox_filterrest").Text);
+		Assert.AreEqual(90, Get<TrackBar>("trackBar_volt3").Value);
+		Assert.AreEqual("fans off", Get<ComboBox>("comboBox_kamin").Text);
+		Assert.IsTrue(Get<CheckBox>("checkBox_SensZone2").Checked);
+		Assert.IsFalse(Get<CheckBox>("checkBox_SensZone3").Checked);
+		Assert.AreEqual(65, Get<TrackBar>("trackBar_gw_hum4").Value);
+		Assert.IsTrue(Get<CheckBox>("checkBox_SlaveZone2").Checked);
+		Assert.IsFalse(Get<CheckBox>("checkBox_SlaveZone3").Checked);
+		Assert.AreEqual("1490", Get<TextBox>("textBox_hoo2").Text);
+		Assert.AreEqual(1, Get<int[,,]>("wsu_mode")[3, 6, 11]);
+		WaitFor(delegate { return Get<Label>("lbl_light").Text == "Brightness: 80 %"; });
+	}
+
+	// Changes a setting of every kind, the timer's stored data included.
+	void ChangeSettings()
+	{
+		Get<TrackBar>("trackBar_lighttime").Value = 45;
+		Get<TextBox>("textBox_filterweeks").Text = "40";
+		Get<TextBox>("textBox_filterrest").Text = "12";
+		Get<ComboBox>("comboBox_infunc3").SelectedIndex = 3;
+		Get<CheckBox>("checkBox_SensZone4").Checked = true;
+		Get<CheckBox>("checkBox_fanOff").Checked = false;
+		Get<ComboBox>("comboBox_zone_wsu").SelectedIndex = 2;
+		Get<CheckBox>("checkBox_wsu_enable").Checked = true;
+		Get<int[,,]>("wsu_lvl")[2, 6, 11] = 3;
+	}
+
+	void AssertChangedSettings()
+	{
+		Assert.AreEqual(45, Get<TrackBar>("trackBar_lighttime").Value);
+		Assert.AreEqual("40", Get<TextBox>("textBox_filterweeks").Text);
+		Assert.AreEqual("12", Get<TextBox>("textBox_filterrest").Text);
+		Assert.AreEqual("humidity", Get<ComboBox>("comboBox_infunc3").Text);
+		Assert.IsTrue(Get<CheckBox>("checkBox_SensZone4").Checked);
+		Assert.IsFalse(Get<CheckBox>("checkBox_fanOff").Checked);
+		Assert.AreEqual(new bool[] { false, false, true, false }, Get<bool[]>("wsu_enable"));
+		Assert.AreEqual(3, Get<int[,,]>("wsu_lvl")[2, 6, 11]);
+		Assert.AreEqual(1, Get<int[,,]>("wsu_lvl")[2, 6, 10]);
+	}
+
+	// Job 5
+	[Test]
+	public void SetDataThenGetDataRoundTrips()
+	{
+		WaitConnected();
+		GetData();
+		ChangeSettings();
+		Get<TrackBar>("trackBar_light").Value = 33;
+		Click("btn_all_set");
+		Assert.AreEqual(Success, Message());
+		GetData();
+		Assert.AreEqual(33, Get<TrackBar>("trackBar_light").Value);
+		AssertChangedSettings();
+	}
+
+	[Test]
+	public void SetDataChecksTheInputFirstAndSendsNothingOnFailure()
+	{
+		WaitConnected();
+		GetData();
+		string[,] cases = {
+			{ "0", "0", "fans off", "The filter interval must be a whole number from 1 to 52." },
+			{ "53", "0", "fans off", "The filter interval must be a whole number from 1 to 52." },
+			{ "x", "0", "fans off", "The filter interval must be a whole number from 1 to 52." },
+			{ "10", "-1", "fans off", "The residual time must be a whole number from 0." },
+			{ "10", "1.5", "fans off", "The residual time must be a whole number from 0." },
+			{ "10", "11", "fans off", "The residual time must not exceed the filter interval." },
+			{ "10", "10", "fans", "Please choose an input function from the list." },
+		};
+		for (int i = 0; i < cases.GetLength(0); i++)
+		{
+			Get<TextBox>("textBox_filterweeks").Text = cases[i, 0];
+			Get<TextBox>("textBox_filterrest").Text = cases[i, 1];
+			Get<ComboBox>("comboBox_kamin").Text = cases[i, 2];
+			Click("btn_all_set");
+			Assert.AreEqual(cases[i, 3], Message(), "case " + i);
+		}
+		StringAssert.DoesNotContain("device: SET", log);
+		Get<TextBox>("textBox_filterweeks").Text = "52";
+		Get<TextBox>("textBox_filterrest").Text = "52";
+		Get<ComboBox>("comboBox_kamin").Text = "boost";
+		Click("btn_all_set");
+		Assert.AreEqual(Success, Message());
+		StringAssert.Contains("textBox_filterweeks=52 textBox_filterrest=52", log);
+	}
+
+	// Job 6
+	[Test]
+	public void StandardSettingsBringBackTheFactoryValues()
+	{
+		WaitConnected();
+		GetData();
+		ChangeSettings();
+		Click("btn_all_set");
+		Assert.AreEqual(Success, Message());
+		Click("btn_reset");
+		WaitFor(delegate { return Get<TrackBar>("trackBar_lighttime").Value == 10; });
+		Assert.AreEqual("26", Get<TextBox>("textBox_filterweeks").Text);
+		Assert.AreEqual(new bool[4], Get<bool[]>("wsu_enable"));
+		Assert.AreEqual(1, Get<int[,,]>("wsu_lvl")[2, 6, 11]);
+	}
+
+	// Job 9
+	[Test]
+	public void SaveConfigThenLoadConfigRoundTrips()
+	{
+		WaitConnected();
+		GetData();
+		ChangeSettings();
+		string file = Path.GetTempFileName();
+		FileOk("saveFileDialog1", file);
+		GetData();
+		Assert.AreEqual(10, Get<TrackBar>("trackBar_lighttime").Value);
+		FileOk("openFileDialog1", file);
+		AssertChangedSettings();
+		File.Delete(file);
+	}
+
+	[Test]
+	public void LoadingANonConfigurationChangesNothingAndSavingWhereNoFileCanBeMadeFails()
+	{
+		WaitConnected();
+		GetData();
+		ChangeSettings();
+		string file = Path.GetTempFileName();
+		FileOk("saveFileDialog1", file);
+		string saved = File.ReadAllText(file);
+		Get<TrackBar>("trackBar_lighttime").Value = 20;
+		Get<int[,,]>("wsu_lvl")[2, 6, 11] = 0;
+		// Not a configuration at all, and one whose last value is broken.
+		foreach (string text in new string[] { "hello world", saved.Replace(" wsu4=", " wsu4=9") })
+		{
+			File.WriteAllText(file, text);
+			FileOk("openFileDialog1", file);
+			Assert.AreEqual(Failure, Message());
+			Assert.AreEqual(20, Get<TrackBar>("trackBar_lighttime").Value);
+			Assert.AreEqual(0, Get<int[,,]>("wsu_lvl")[2, 6, 11]);
+			Assert.AreEqual(new bool[] { false, false, true, false }, Get<bool[]>("wsu_enable"));
+		}
+		File.Delete(file);
+		FileOk("saveFileDialog1", "/no/such/folder/config.txt");
+		Assert.AreEqual("The file could not be created.", Message());
+	}
 }
