@@ -452,4 +452,123 @@ public class Form1Tests
 		FileOk("saveFileDialog1", "/no/such/folder/config.txt");
 		Assert.AreEqual("The file could not be created.", Message());
 	}
+
+	// Job 8
+	[Test]
+	public void ZoneAndDayShowTheirStoredSlotsAndEnableStoresTheZoneFlag()
+	{
+		Get<int[,,]>("wsu_mode")[2, 6, 5] = 2;
+		Get<int[,,]>("wsu_lvl")[2, 6, 5] = 3;
+		Get<bool[]>("wsu_enable")[2] = true;
+		Get<ComboBox>("comboBox_zone_wsu").SelectedIndex = 2;
+		Get<ComboBox>("comboBox_wsu_day").SelectedIndex = 6;
+		Assert.AreEqual("Sunday", Get<ComboBox>("comboBox_wsu_day").Text);
+		Assert.AreEqual("Cross ventilation", Get<ComboBox>("comboBox_wsu_mode_06").Text);
+		Assert.AreEqual("Level 3", Get<ComboBox>("comboBox_wsu_lvl_06").Text);
+		Assert.AreEqual("Off", Get<ComboBox>("comboBox_wsu_mode_05").Text);
+		Assert.IsTrue(Get<CheckBox>("checkBox_wsu_enable").Checked);
+		Get<ComboBox>("comboBox_wsu_day").SelectedIndex = 5;
+		Assert.AreEqual("Off", Get<ComboBox>("comboBox_wsu_mode_06").Text);
+		Get<ComboBox>("comboBox_zone_wsu").SelectedIndex = 1;
+		Assert.IsFalse(Get<CheckBox>("checkBox_wsu_enable").Checked);
+		Get<CheckBox>("checkBox_wsu_enable").Checked = true;
+		Assert.AreEqual(new bool[] { false, true, true, false }, Get<bool[]>("wsu_enable"));
+	}
+
+	[Test]
+	public void ModeChangeRepaintsTheChart()
+	{
+		Get<TabControl>("tabControl1").SelectedIndex = 1;
+		Panel panel = Get<Panel>("panel_wsu");
+		ComboBox mode = Get<ComboBox>("comboBox_wsu_mode_03");
+		Point slot = new Point(mode.Left - panel.Left + mode.Width / 2, Get<ComboBox>("comboBox_wsu_day").Top - 10);
+		Bitmap chart = new Bitmap(panel.Width, panel.Height);
+		mode.SelectedIndex = 2;
+		panel.DrawToBitmap(chart, new Rectangle(Point.Empty, panel.Size));
+		Assert.AreEqual(Color.SeaGreen.ToArgb(), chart.GetPixel(slot.X, slot.Y).ToArgb());
+		mode.SelectedIndex = 1;
+		panel.DrawToBitmap(chart, new Rectangle(Point.Empty, panel.Size));
+		Assert.AreEqual(Color.SteelBlue.ToArgb(), chart.GetPixel(slot.X, slot.Y).ToArgb());
+	}
+
+	[Test]
+	public void ApplyCopiesTheShownSlotsToTheTickedZonesAndDaysAndSetDataSendsThem()
+	{
+		WaitConnected();
+		GetData();
+		Get<ComboBox>("comboBox_wsu_mode_01").SelectedIndex = 2;
+		Get<ComboBox>("comboBox_wsu_lvl_01").SelectedIndex = 3;
+		dialog = delegate(Form2 f)
+		{
+			foreach (string box in new string[] { "cB_z2", "cB_z4", "cB_wed", "cB_sun" })
+			{
+				Field<CheckBox>(f, box).Checked = true;
+			}
+			f.btn_apply_Click(null, EventArgs.Empty);
+		};
+		Click("btn_apply_data");
+		Click("btn_all_set");
+		Assert.AreEqual(Success, Message());
+		Get<int[,,]>("wsu_mode")[1, 6, 0] = 0;
+		GetData();
+		int[,,] modes = Get<int[,,]>("wsu_mode");
+		int[,,] levels = Get<int[,,]>("wsu_lvl");
+		for (int z = 0; z < 4; z++)
+		{
+			for (int d = 0; d < 7; d++)
+			{
+				bool ticked = (z == 1 || z == 3) && (d == 2 || d == 6);
+				Assert.AreEqual(ticked ? 2 : 1, modes[z, d, 0], "zone " + z + " day " + d);
+				Assert.AreEqual(ticked ? 3 : 1, levels[z, d, 0], "zone " + z + " day " + d);
+				Assert.AreEqual(1, modes[z, d, 1]);
+			}
+		}
+	}
+
+	[Test]
+	public void ClosingForm2WithoutApplyChangesNothing()
+	{
+		Get<ComboBox>("comboBox_wsu_mode_01").SelectedIndex = 2;
+		dialog = delegate(Form2 f)
+		{
+			Field<CheckBox>(f, "cB_z1").Checked = true;
+			Field<CheckBox>(f, "cB_mon").Checked = true;
+			f.Close();
+		};
+		Click("btn_apply_data");
+		Assert.AreEqual(new int[4, 7, 12], Get<int[,,]>("wsu_mode"));
+	}
+
+	// Job 14
+	[Test]
+	public void SendLanguageStoresTheFullTableUnderItsSlot()
+	{
+		WaitConnected();
+		Press(Keys.Control | Keys.Shift | Keys.L);
+		Get<ComboBox>("cB_lang2").SelectedIndex = 1;
+		Click("btn_sendlang2");
+		ProgressBar progress = Get<ProgressBar>("pB_langSend");
+		WaitFor(delegate { return progress.Value == 70 && log.Contains("slot 2 holds 70 entries"); });
+		Assert.AreEqual(70, progress.Maximum);
+		StringAssert.Contains("device: LANG 2 wochenschaltuhr Wochenschaltuhr\n", log);
+		StringAssert.Contains("device: LANG 2 name_prog MZ-Home Configurator\n", log);
+		Assert.AreEqual("Zonen", Get<TextBox>("tB_String").Text);
+	}
+
+	[Test]
+	public void SendAllSendsEverySlotWithALanguageAndSkipsTheOthers()
+	{
+		WaitConnected();
+		Press(Keys.Control | Keys.Shift | Keys.L);
+		foreach (int slot in new int[] { 1, 2, 3, 5, 6 })
+		{
+			Get<ComboBox>("cB_lang" + slot).SelectedIndex = slot % 2;
+		}
+		Click("btn_sendlangAll");
+		WaitFor(delegate { return log.Contains("slot 6 holds 70 entries"); });
+		StringAssert.Contains("device: LANG 1 wochenschaltuhr Wochenschaltuhr\n", log);
+		StringAssert.Contains("device: LANG 6 wochenschaltuhr 7-day timer\n", log);
+		StringAssert.Contains("slot 5 holds 70 entries", log);
+		StringAssert.DoesNotContain("LANG 4 ", log);
+	}
 }
