@@ -97,7 +97,7 @@ namespace MZHome_Config_v2
 		/// <summary>
 		/// Written by ReadWriteThread only, shown by FormUpdateTimer_Tick.
 		/// </summary>
-		private bool connected;
+		private volatile bool connected;
 
 		private DateTime dev_time;
 
