@@ -139,6 +139,11 @@ namespace MZHome_Config_v2
 			InitializeComponent();
 			wsu_mode_boxes = new ComboBox[] { comboBox_wsu_mode_01, comboBox_wsu_mode_02, comboBox_wsu_mode_03, comboBox_wsu_mode_04, comboBox_wsu_mode_05, comboBox_wsu_mode_06, comboBox_wsu_mode_07, comboBox_wsu_mode_08, comboBox_wsu_mode_09, comboBox_wsu_mode_10, comboBox_wsu_mode_11, comboBox_wsu_mode_12 };
 			wsu_lvl_boxes = new ComboBox[] { comboBox_wsu_lvl_01, comboBox_wsu_lvl_02, comboBox_wsu_lvl_03, comboBox_wsu_lvl_04, comboBox_wsu_lvl_05, comboBox_wsu_lvl_06, comboBox_wsu_lvl_07, comboBox_wsu_lvl_08, comboBox_wsu_lvl_09, comboBox_wsu_lvl_10, comboBox_wsu_lvl_11, comboBox_wsu_lvl_12 };
+			// A level change repaints the chart too: its bars are as high as their level.
+			foreach (ComboBox box in wsu_lvl_boxes)
+			{
+				box.SelectedIndexChanged += comboBox_wsu_mode_01_SelectedIndexChanged;
+			}
 			lang_boxes = new ComboBox[] { cB_lang1, cB_lang2, cB_lang3, cB_lang4, cB_lang5, cB_lang6 };
 			data_controls = new Control[] { trackBar_light, trackBar_lighttime, textBox_filterweeks, textBox_filterrest, trackBar_volt1, trackBar_volt2, trackBar_volt3, trackBar_volt4, comboBox_infunc1, comboBox_infunc2, comboBox_infunc3, comboBox_infunc4, comboBox_kamin, checkBox_SensZone1, checkBox_SensZone2, checkBox_SensZone3, checkBox_SensZone4, trackBar_gw_hum1, trackBar_gw_hum2, trackBar_gw_hum3, trackBar_gw_hum4, checkBox_fanOff };
 			device_controls = new Control[] { checkBox_SlaveZone1, checkBox_SlaveZone2, checkBox_SlaveZone3, checkBox_SlaveZone4, textBox_hoo1, textBox_hoo2, textBox_hoo3, textBox_hoo4 };
@@ -205,13 +210,18 @@ namespace MZHome_Config_v2
 				groupBox_Sensor.Controls["checkBox_SensZone" + (i + 1)].Text = zones[i];
 				groupBox_hoo.Controls["lbl_hoo" + (i + 1)].Text = zones[i];
 			}
+			// Relabelling the zone and day boxes must not reload the timer slots shown: a choice not yet applied stays.
+			comboBox_zone_wsu.SelectedIndexChanged -= comboBox_zone_wsu_SelectedIndexChanged;
 			SetItems(comboBox_zone_wsu, zones);
+			comboBox_zone_wsu.SelectedIndexChanged += comboBox_zone_wsu_SelectedIndexChanged;
 			string[] days = new string[7];
 			for (int i = 0; i < 7; i++)
 			{
 				days[i] = res_man.GetString(day_keys[(i + 1) % 7], cul);
 			}
+			comboBox_wsu_day.SelectedIndexChanged -= comboBox_wsu_day_SelectedIndexChanged;
 			SetItems(comboBox_wsu_day, days);
+			comboBox_wsu_day.SelectedIndexChanged += comboBox_wsu_day_SelectedIndexChanged;
 			string[] infunc = { res_man.GetString("infunc_mode_0", cul), res_man.GetString("infunc_mode_1", cul), res_man.GetString("infunc_mode_2", cul), res_man.GetString("infunc_mode_3", cul) };
 			SetItems(comboBox_infunc1, infunc);
 			SetItems(comboBox_infunc2, infunc);
@@ -609,7 +619,7 @@ namespace MZHome_Config_v2
 			}
 			else
 			{
-				return c.Text;
+				return c.Text.Trim();
 			}
 		}
 

@@ -190,6 +190,8 @@ public class Form1Tests
 	public void GermanAndEnglishSwitchEveryKeyedText()
 	{
 		WaitConnected();
+		// A slot's choice not yet applied stays.
+		Get<ComboBox>("comboBox_wsu_lvl_01").SelectedIndex = 3;
 		Click("germanToolStripMenuItem");
 		WaitFor(delegate { return Get<Label>("lbl_time").Text.StartsWith("Montag - 01.01.2001 - 12:3"); });
 		Assert.AreEqual("verbunden", Status());
@@ -198,6 +200,7 @@ public class Form1Tests
 		Assert.AreEqual("&Datei", Get<ToolStripMenuItem>("fileToolStripMenuItem").Text);
 		Assert.AreEqual("Montag", Get<ComboBox>("comboBox_wsu_day").Text);
 		Assert.AreEqual("Aus", Get<ComboBox>("comboBox_wsu_mode_01").Text);
+		Assert.AreEqual("Stufe 3", Get<ComboBox>("comboBox_wsu_lvl_01").Text);
 		Assert.AreEqual("Helligkeit: 0 %", Get<Label>("lbl_light").Text);
 		Assert.AreEqual("Grenzwert: 0 %rF", Get<Label>("lbl_gw_hum1").Text);
 		string[] form2 = null;
@@ -418,6 +421,8 @@ public class Form1Tests
 		WaitConnected();
 		GetData();
 		ChangeSettings();
+		// A space around a number is no part of it.
+		Get<TextBox>("textBox_filterweeks").Text = "40 ";
 		string file = Path.GetTempFileName();
 		FileOk("saveFileDialog1", file);
 		GetData();
@@ -489,6 +494,13 @@ public class Form1Tests
 		mode.SelectedIndex = 1;
 		panel.DrawToBitmap(chart, new Rectangle(Point.Empty, panel.Size));
 		Assert.AreEqual(Color.SteelBlue.ToArgb(), chart.GetPixel(slot.X, slot.Y).ToArgb());
+		// A level change repaints it as well.
+		panel.Update();
+		int paints = 0;
+		panel.Paint += delegate { paints++; };
+		Get<ComboBox>("comboBox_wsu_lvl_03").SelectedIndex = 3;
+		panel.Update();
+		Assert.AreEqual(1, paints);
 	}
 
 	[Test]
