@@ -648,6 +648,12 @@ namespace MZHome_Config_v2
 			for (int i = 1; i < parts.Length; i++)
 			{
 				int eq = parts[i].IndexOf('=');
+				if (eq < 0 && i > 1)
+				{
+					// A text with a space runs on: the word belongs to the value before it.
+					parts[i] = parts[i - 1] + " " + parts[i];
+					eq = parts[i].IndexOf('=');
+				}
 				data[parts[i].Substring(0, eq)] = parts[i].Substring(eq + 1);
 			}
 			foreach (Control c in data_controls)
@@ -880,8 +886,9 @@ namespace MZHome_Config_v2
 						{
 							for (int s = 0; s < 12; s++)
 							{
-								wsu_mode[z, d, s] = wsu_mode_boxes[s].SelectedIndex;
-								wsu_lvl[z, d, s] = wsu_lvl_boxes[s].SelectedIndex;
+								// A box with no choice stores 0 (off): the timer data holds a digit per mode and level.
+								wsu_mode[z, d, s] = Math.Max(wsu_mode_boxes[s].SelectedIndex, 0);
+								wsu_lvl[z, d, s] = Math.Max(wsu_lvl_boxes[s].SelectedIndex, 0);
 							}
 						}
 					}

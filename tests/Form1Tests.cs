@@ -442,6 +442,7 @@ public class Form1Tests
 		FileOk("saveFileDialog1", file);
 		string saved = File.ReadAllText(file);
 		Get<TrackBar>("trackBar_lighttime").Value = 20;
+		Get<TextBox>("textBox_filterweeks").Text = "2 6";
 		Get<int[,,]>("wsu_lvl")[2, 6, 11] = 0;
 		// Not a configuration at all, and one whose last value is broken.
 		foreach (string text in new string[] { "hello world", saved.Replace(" wsu4=", " wsu4=9") })
@@ -450,10 +451,12 @@ public class Form1Tests
 			FileOk("openFileDialog1", file);
 			Assert.AreEqual(Failure, Message());
 			Assert.AreEqual(20, Get<TrackBar>("trackBar_lighttime").Value);
+			Assert.AreEqual("2 6", Get<TextBox>("textBox_filterweeks").Text);
 			Assert.AreEqual(0, Get<int[,,]>("wsu_lvl")[2, 6, 11]);
 			Assert.AreEqual(new bool[] { false, false, true, false }, Get<bool[]>("wsu_enable"));
 		}
 		File.Delete(file);
+		Get<TextBox>("textBox_filterweeks").Text = "26";
 		FileOk("saveFileDialog1", "/no/such/folder/config.txt");
 		Assert.AreEqual("The file could not be created.", Message());
 	}
@@ -510,6 +513,8 @@ public class Form1Tests
 		GetData();
 		Get<ComboBox>("comboBox_wsu_mode_01").SelectedIndex = 2;
 		Get<ComboBox>("comboBox_wsu_lvl_01").SelectedIndex = 3;
+		// A box with no choice is sent as off.
+		Get<ComboBox>("comboBox_wsu_lvl_02").SelectedIndex = -1;
 		dialog = delegate(Form2 f)
 		{
 			foreach (string box in new string[] { "cB_z2", "cB_z4", "cB_wed", "cB_sun" })
@@ -533,6 +538,7 @@ public class Form1Tests
 				Assert.AreEqual(ticked ? 2 : 1, modes[z, d, 0], "zone " + z + " day " + d);
 				Assert.AreEqual(ticked ? 3 : 1, levels[z, d, 0], "zone " + z + " day " + d);
 				Assert.AreEqual(1, modes[z, d, 1]);
+				Assert.AreEqual(ticked ? 0 : 1, levels[z, d, 1]);
 			}
 		}
 	}
