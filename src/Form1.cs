@@ -6,7 +6,6 @@
  * handlers that InitializeComponent wires.
  */
 using System;
-using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,7 +14,6 @@ using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Resources;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;

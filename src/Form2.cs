@@ -5,10 +5,8 @@
  * into the arrays and closes.
  */
 using System;
-using System.CodeDom.Compiler;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace MZHome_Config_v2

@@ -23,7 +23,7 @@ namespace MZHome_Config_v2
 			{
 				if (object.ReferenceEquals(resourceMan, null))
 				{
-					ResourceManager resourceManager = (resourceMan = new ResourceManager("MZHome_Config_v2.Strings", typeof(Strings).Assembly));
+					resourceMan = new ResourceManager("MZHome_Config_v2.Strings", typeof(Strings).Assembly);
 				}
 				return resourceMan;
 			}

@@ -24,7 +24,7 @@ namespace MZHome_Config_v2.Properties
 			{
 				if (object.ReferenceEquals(resourceMan, null))
 				{
-					ResourceManager resourceManager = (resourceMan = new ResourceManager("MZHome_Config_v2.Properties.Resources", typeof(Resources).Assembly));
+					resourceMan = new ResourceManager("MZHome_Config_v2.Properties.Resources", typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}

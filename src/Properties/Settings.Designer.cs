@@ -8,7 +8,7 @@ namespace MZHome_Config_v2.Properties
 	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "15.9.0.0")]
 	internal sealed class Settings : ApplicationSettingsBase
 	{
-		private static Settings defaultInstance = (Settings)(object)System.Configuration.SettingsBase.Synchronized((System.Configuration.SettingsBase)new Settings());
+		private static Settings defaultInstance = (Settings)SettingsBase.Synchronized(new Settings());
 
 		public static Settings Default
 		{
