@@ -1,5 +1,5 @@
 /*
- * Tests of the program's jobs through Form1 as Program builds it, against the device stand-in
+ * Tests of what the window does, through Form1 as Program builds it, against the device stand-in
  * (stubs/device.sh), started anew for each test. tests/run.sh builds and runs them.
  */
 using System;
@@ -170,7 +170,6 @@ public class Form1Tests
 		WaitFor(delegate { return Get<TrackBar>("trackBar_light").Value != 0; });
 	}
 
-	// Job 1
 	[Test]
 	public void StartShowsEnglishWindowWithServiceTabHiddenUntilCtrlShiftL()
 	{
@@ -185,7 +184,6 @@ public class Form1Tests
 		Assert.AreSame(Get<TabPage>("tabPage_lang"), tabs.TabPages[2]);
 	}
 
-	// Job 10
 	[Test]
 	public void GermanAndEnglishSwitchEveryKeyedText()
 	{
@@ -213,7 +211,6 @@ public class Form1Tests
 		WaitFor(delegate { return Status() == "connected"; });
 	}
 
-	// Job 11
 	[Test]
 	public void AboutShowsProgramAndMaker()
 	{
@@ -223,7 +220,6 @@ public class Form1Tests
 		StringAssert.EndsWith("mail@example.org", text);
 	}
 
-	// Job 12
 	[Test]
 	public void QuitClosesTheWindowAndEndsTheWorker()
 	{
@@ -234,7 +230,6 @@ public class Form1Tests
 		WaitFor(delegate { return !worker.IsBusy; });
 	}
 
-	// Job 2
 	[Test]
 	public void ConnectsAndOnADeadLineShowsDisconnectedAndKeepsLooking()
 	{
@@ -246,7 +241,6 @@ public class Form1Tests
 		WaitConnected();
 	}
 
-	// Job 3
 	[Test]
 	public void ShowsTheDeviceClockAndSetsItFromThePc()
 	{
@@ -258,7 +252,6 @@ public class Form1Tests
 		WaitFor(delegate { return time.Text == DateTime.Now.DayOfWeek + " - " + DateTime.Now.ToString("dd.MM.yyyy - HH:mm"); });
 	}
 
-	// Job 7
 	[Test]
 	public void SerialSetGetAndStep()
 	{
@@ -284,7 +277,6 @@ public class Form1Tests
 		Assert.AreEqual(Failure, Message());
 	}
 
-	// Job 13
 	[Test]
 	public void FirmwareUpdateRestartsTheDeviceAndDisconnects()
 	{
@@ -304,7 +296,6 @@ public class Form1Tests
 		Assert.AreEqual(Failure, Message());
 	}
 
-	// Job 4
 	[Test]
 	public void GetDataShowsWhatTheDeviceHolds()
 	{
@@ -352,7 +343,6 @@ public class Form1Tests
 		Assert.AreEqual(1, Get<int[,,]>("wsu_lvl")[2, 6, 10]);
 	}
 
-	// Job 5
 	[Test]
 	public void SetDataThenGetDataRoundTrips()
 	{
@@ -398,7 +388,6 @@ public class Form1Tests
 		StringAssert.Contains("textBox_filterweeks=52 textBox_filterrest=52", log);
 	}
 
-	// Job 6
 	[Test]
 	public void StandardSettingsBringBackTheFactoryValues()
 	{
@@ -414,7 +403,6 @@ public class Form1Tests
 		Assert.AreEqual(1, Get<int[,,]>("wsu_lvl")[2, 6, 11]);
 	}
 
-	// Job 9
 	[Test]
 	public void SaveConfigThenLoadConfigRoundTrips()
 	{
@@ -461,7 +449,6 @@ public class Form1Tests
 		Assert.AreEqual("The file could not be created.", Message());
 	}
 
-	// Job 8
 	[Test]
 	public void ZoneAndDayShowTheirStoredSlotsAndEnableStoresTheZoneFlag()
 	{
@@ -557,7 +544,6 @@ public class Form1Tests
 		Assert.AreEqual(new int[4, 7, 12], Get<int[,,]>("wsu_mode"));
 	}
 
-	// Job 14
 	[Test]
 	public void SendLanguageStoresTheFullTableUnderItsSlot()
 	{
